@@ -8,6 +8,7 @@ using Xunit;
 public class DmEnvRpcTests
 {
     static readonly FileDescriptor File = DmEnvRpcReflection.Descriptor;
+    static readonly MessageDescriptor[] Messages = File.MessageTypes.Concat(File.MessageTypes.SelectMany(m => m.NestedTypes)).Where(m => !m.IsMapEntry).ToArray();
 
     static IMessage RoundTrip(IMessage message) =>
         File.FindTypeByName<MessageDescriptor>(message.Descriptor.Name).Parser.ParseFrom(message.ToByteArray());
@@ -34,7 +35,7 @@ public class DmEnvRpcTests
         Assert.Same(EnvironmentResponse.Descriptor, process.OutputType);
         Assert.True(process.IsClientStreaming && process.IsServerStreaming);
         Assert.Same(File.MessageTypes[0], Tensor.Descriptor);
-        foreach (var message in File.MessageTypes.Concat(File.MessageTypes.SelectMany(m => m.NestedTypes)).Where(m => !m.IsMapEntry))
+        foreach (var message in Messages)
         {
             Assert.NotNull(message.Parser);
             Assert.Same(message, message.ClrType.GetProperty("Descriptor")!.GetValue(null));
@@ -67,8 +68,7 @@ public class DmEnvRpcTests
     [Fact]
     public void FieldNumbersAgreeWithTheGeneratedClasses()
     {
-        var messages = File.MessageTypes.Concat(File.MessageTypes.SelectMany(m => m.NestedTypes)).Where(m => !m.IsMapEntry);
-        foreach (var field in messages.SelectMany(m => m.Fields.InDeclarationOrder()))
+        foreach (var field in Messages.SelectMany(m => m.Fields.InDeclarationOrder()))
         {
             var constant = field.ContainingType.ClrType.GetField(field.PropertyName + "FieldNumber");
             Assert.Equal(field.FieldNumber, (int)constant!.GetValue(null)!);
